@@ -33,11 +33,16 @@ public sealed class Site : IDisposable
         run = Process.Start(start);
 
         using var client = NewClient();
-        for (var until = DateTime.Now.AddMinutes(3); ; Thread.Sleep(500))
+        for (var until = DateTime.Now.AddMinutes(3); !Up(client); Thread.Sleep(500))
         {
-            try { if (client.GetAsync("stubs/login.aspx").Result.IsSuccessStatusCode) break; }
-            catch (AggregateException) when (DateTime.Now < until && !run.HasExited) { }
+            if (run.HasExited || DateTime.Now > until) throw new InvalidOperationException("./run did not start the site");
         }
+    }
+
+    private static bool Up(HttpClient client)
+    {
+        try { return client.GetAsync("stubs/login.aspx").Result.IsSuccessStatusCode; }
+        catch (AggregateException) { return false; }
     }
 
     public HttpClient NewClient() =>
