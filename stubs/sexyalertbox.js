@@ -4,7 +4,7 @@
 var Sexy = (function ($) {
     function box(html, kind, onClose, withCancel) {
         var cover = $('<div class="sexy-' + kind + '"></div>').css({ position: 'fixed', top: 0, left: 0,
-            right: 0, bottom: 0, background: 'rgba(0,0,0,0.4)', zIndex: 1000 });
+            right: 0, bottom: 0, overflow: 'auto', background: 'rgba(0,0,0,0.4)', zIndex: 1000 });
         var panel = $('<div></div>').html(html).css({ background: '#fff', margin: '15% auto', padding: '1em',
             width: '30em' }).appendTo(cover);
         function close(value) {

@@ -393,9 +393,7 @@ namespace ASP {
 	            }
 	            function guardarno(msg) {
 	                //.responseText
-	                $.each(msg.d, function () {
-	                    Sexy.error(""<h1>Control Medico Web</h1><p>"" + textoPlano(msg.responseText) + ""</p>"");
-	                });
+	                Sexy.error(""<h1>Control Medico Web</h1><p>"" + textoPlano(msg.responseText) + ""</p>"");
 	            }
 
 	            //BOTON ACTUALIZAR LA PUESTO SELECCIONADA
@@ -432,9 +430,7 @@ namespace ASP {
 	            }
 	            function actualizano(msg) {
 	                //.responseText
-	                $.each(msg.d, function () {
-	                    Sexy.error(""<h1>Control Medico Web</h1><p>"" + textoPlano(msg.responseText) + ""</p>"");
-	                });
+	                Sexy.error(""<h1>Control Medico Web</h1><p>"" + textoPlano(msg.responseText) + ""</p>"");
 	            }
 
 	            //BOTON ELIMINAR EL PUESTO SELECCIONADO
@@ -472,9 +468,7 @@ namespace ASP {
 	                });
 	            }
 	            function eliminano(msg) {
-	                $.each(msg.d, function () {
-	                    Sexy.error(""<h1>Control Medico Web</h1><p>"" + textoPlano(msg.responseText) + ""</p>"");
-	                });
+	                Sexy.error(""<h1>Control Medico Web</h1><p>"" + textoPlano(msg.responseText) + ""</p>"");
 	            }
 
 	            //BOTON CANCELAR OPERACION ACTUALIZAR O ELIMINAR
