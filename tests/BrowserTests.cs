@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using OpenQA.Selenium;
 using OpenQA.Selenium.Chrome;
@@ -23,14 +24,14 @@ public class BrowserTests(Site site)
         browser.FindElement(By.Id("entrar")).Click();
         wait.Until(b => b.FindElements(By.CssSelector("#dropbusqueda option")).Count > 0);
 
-        // A double quote in the name breaks the JSON that the script writes, so the service answers 500.
         string ShownError()
         {
-            var box = wait.Until(b => b.FindElements(By.CssSelector(".sexy-error")).Count > 0 ? b.FindElement(By.CssSelector(".sexy-error")) : null);
+            var box = wait.Until(b => b.FindElements(By.CssSelector(".sexy-error")).FirstOrDefault());
             string text = box.Text;
             box.FindElement(By.CssSelector("input[value=Ok]")).Click();
             return text;
         }
+        // A double quote in the name breaks the JSON that the script writes, so the service answers 500.
         browser.FindElement(By.Id("txtnombre")).SendKeys("Costa \"Rica\"");
         browser.FindElement(By.Id("btnguardar")).Click();
         Assert.Contains("Error 500", ShownError());
