@@ -172,7 +172,7 @@ partial class privado_nacionalidad : global::System.Web.UI.Page, global::System.
     
     protected global::System.Web.HttpApplication ApplicationInstance {
         get {
-            return ((global::System.Web.HttpApplication)(this.Context.ApplicationInstance));
+            return this.Context.ApplicationInstance;
         }
     }
 }
