@@ -510,14 +510,13 @@ namespace ASP {
             // The five values are the control, no parent marker, the start offset and length of
             // its markup in the .aspx file, and whether it is a literal. Only Page Inspector reads
             // them.
-            privado_nacionalidad_aspx parentTemplateControl = this;
             object[] parameters = new object[5];
             parameters[0] = __ctrl;
             parameters[1] = null;
             parameters[2] = 113;
             parameters[3] = 10840;
             parameters[4] = true;
-            parentTemplateControl.__PageInspector_SetTraceData(parameters);
+            this.__PageInspector_SetTraceData(parameters);
             return __ctrl;
         }
         
@@ -560,14 +559,13 @@ namespace ASP {
             System.Web.UI.IAttributeAccessor __attributeAccessor = ((System.Web.UI.IAttributeAccessor)(__ctrl));
             __attributeAccessor.SetAttribute("style", "text-transform:uppercase;color:#04B404;text-shadow: 1px 1px white; font-weight:bolder;");
             __ctrl.ID = "usuario";
-            privado_nacionalidad_aspx parentTemplateControl = this;
             object[] parameters = new object[5];
             parameters[0] = __ctrl;
             parameters[1] = null;
             parameters[2] = 10953;
             parameters[3] = 154;
             parameters[4] = false;
-            parentTemplateControl.__PageInspector_SetTraceData(parameters);
+            this.__PageInspector_SetTraceData(parameters);
             return __ctrl;
         }
         
@@ -614,14 +612,13 @@ namespace ASP {
             		    <li class=""icn_folder""><a href=""profesion.aspx"">Profesiones</a></li>
             <li class=""icn_folder""><a href=""#"" style=""color:#04B404;text-shadow: 1px 1px white; font-weight:bolder;"">Nacionalidades</a></li>
             <li class=""icn_folder"">");
-            privado_nacionalidad_aspx parentTemplateControl = this;
             object[] parameters = new object[5];
             parameters[0] = __ctrl;
             parameters[1] = null;
             parameters[2] = 11107;
             parameters[3] = 1702;
             parameters[4] = true;
-            parentTemplateControl.__PageInspector_SetTraceData(parameters);
+            this.__PageInspector_SetTraceData(parameters);
             return __ctrl;
         }
         
@@ -631,14 +628,13 @@ namespace ASP {
             
             // Text inside the server-side anchor, added as its only child.
             __ctrl = new global::System.Web.UI.LiteralControl("Datos Clinica");
-            privado_nacionalidad_aspx parentTemplateControl = this;
             object[] parameters = new object[5];
             parameters[0] = __ctrl;
             parameters[1] = null;
             parameters[2] = 12847;
             parameters[3] = 13;
             parameters[4] = true;
-            parentTemplateControl.__PageInspector_SetTraceData(parameters);
+            this.__PageInspector_SetTraceData(parameters);
             return __ctrl;
         }
         
@@ -655,14 +651,13 @@ namespace ASP {
             __tmp = this.__BuildControl__control5();
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(__tmp);
-            privado_nacionalidad_aspx parentTemplateControl = this;
             object[] parameters = new object[5];
             parameters[0] = __ctrl;
             parameters[1] = null;
             parameters[2] = 12809;
             parameters[3] = 55;
             parameters[4] = false;
-            parentTemplateControl.__PageInspector_SetTraceData(parameters);
+            this.__PageInspector_SetTraceData(parameters);
             return __ctrl;
         }
         
@@ -738,14 +733,13 @@ namespace ASP {
 
 </html>
 ");
-            privado_nacionalidad_aspx parentTemplateControl = this;
             object[] parameters = new object[5];
             parameters[0] = __ctrl;
             parameters[1] = null;
             parameters[2] = 12864;
             parameters[3] = 2210;
             parameters[4] = true;
-            parentTemplateControl.__PageInspector_SetTraceData(parameters);
+            this.__PageInspector_SetTraceData(parameters);
             return __ctrl;
         }
         
